@@ -530,7 +530,7 @@ public partial class CustomizeManager : MonoBehaviour {
       {
          CandyLockedIMG.SetActive(false);
       CandyBuyButton.SetActive(false);
-      JungleSetButton.SetActive(true);
+      CandySetButton.SetActive(true);
          // This is the same deduction as the other purchases. For example, 950 coins become 150.
          PlayerPrefs.SetInt("CoinHolder", PlayerPrefs.GetInt("CoinHolder") - 800);
          // BoughtTheme3 stores the Candy unlock.

@@ -612,7 +612,7 @@ public partial class CustomizeManager : MonoBehaviour
             koalabearValue.SetActive(false);
             koalabearUnlocked.SetActive(true);
             PlayerPrefs.SetInt("CoinHolder", PlayerPrefs.GetInt("CoinHolder") - 350);
-            PlayerPrefs.SetInt("BoughtKoalabearVinny", 1);
+            PlayerPrefs.SetInt("BoughtKoalaBearVinny", 1);
         }
         else
         {
@@ -644,7 +644,7 @@ public partial class CustomizeManager : MonoBehaviour
             racoonLockedCircle.SetActive(false);
             racoonButton.SetActive(false);
             racoonValue.SetActive(false);
-            owlUnlocked.SetActive(true);
+            racoonUnlocked.SetActive(true);
             PlayerPrefs.SetInt("CoinHolder", PlayerPrefs.GetInt("CoinHolder") - 350);
             PlayerPrefs.SetInt("BoughtRacoonVinny", 1);
         }
