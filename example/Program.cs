@@ -100,10 +100,7 @@ public static class Program {
             next++;
         }
         generator.gameObject.SendMessage("Start");
-        GameObject[] dressing = { generator.bgClassic, generator.bgJungle, generator.bgCandyLand, generator.bgNeon,
-            generator.startingPlatformClassic, generator.startingPlatformJungle, generator.startingPlatformCandyLand, generator.startingPlatformNeon,
-            generator.BGSKY, generator.BGNEON };
-        System.Console.WriteLine("active:" + string.Concat(dressing.Where(shown => shown.activeSelf).Select(shown => " " + shown.name)));
+        System.Console.WriteLine("active:" + string.Concat(Scenes.Dressing(generator).Where(shown => shown.activeSelf).Select(shown => " " + shown.name)));
 
         List<GameObject> inPlay = new List<GameObject>();
         for (; next < words.Length; next++) {
@@ -114,13 +111,12 @@ public static class Program {
             }
             generator.thePlayerController.phaseCounter = phase;
             generator.gameObject.SendMessage("Update");
-            GameObject appeared = ActivePlatforms().FirstOrDefault(platform => !inPlay.Contains(platform));
+            GameObject appeared = Scenes.ActivePlatforms().FirstOrDefault(platform => !inPlay.Contains(platform));
             if (appeared == null) {
                 System.Console.WriteLine("phase " + phase + ": none");
             }
             else {
-                int child = Enumerable.Range(0, appeared.transform.childCount).First(i => appeared.transform.GetChild(i).gameObject.activeSelf);
-                System.Console.WriteLine("phase " + phase + ": " + appeared.name + " " + appeared.tag + " child " + child
+                System.Console.WriteLine("phase " + phase + ": " + appeared.name + " " + appeared.tag + " child " + Scenes.ShownChild(appeared)
                     + " at (" + Number(appeared.transform.position.x) + ", " + Number(appeared.transform.position.y) + ")");
                 inPlay.Add(appeared);
             }
@@ -131,10 +127,6 @@ public static class Program {
             }
         }
         return 0;
-    }
-
-    static IEnumerable<GameObject> ActivePlatforms() {
-        return GameObject.FindGameObjectsWithTag("Platform1").Concat(GameObject.FindGameObjectsWithTag("Platform2")).Concat(GameObject.FindGameObjectsWithTag("Platform3"));
     }
 
     static string Number(float value) {

@@ -77,4 +77,27 @@ public static class Scenes {
         generator.beginGenerating = true;
         return generator;
     }
+
+    /// <summary>
+    /// The backgrounds, starting platforms and skies that PlatformGen's Start dresses.
+    /// </summary>
+    public static GameObject[] Dressing(PlatformGen generator) {
+        return new[] { generator.bgClassic, generator.bgJungle, generator.bgCandyLand, generator.bgNeon,
+            generator.startingPlatformClassic, generator.startingPlatformJungle, generator.startingPlatformCandyLand, generator.startingPlatformNeon,
+            generator.BGSKY, generator.BGNEON };
+    }
+
+    /// <summary>
+    /// The tagged platforms in play, as PlatformGen counts them.
+    /// </summary>
+    public static GameObject[] ActivePlatforms() {
+        return GameObject.FindGameObjectsWithTag("Platform1").Concat(GameObject.FindGameObjectsWithTag("Platform2")).Concat(GameObject.FindGameObjectsWithTag("Platform3")).ToArray();
+    }
+
+    /// <summary>
+    /// The index of the one theme child of the platform that is shown.
+    /// </summary>
+    public static int ShownChild(GameObject platform) {
+        return Enumerable.Range(0, platform.transform.childCount).Single(i => platform.transform.GetChild(i).gameObject.activeSelf);
+    }
 }

@@ -19,22 +19,14 @@ public class PlatformGenTests {
         return generator;
     }
 
-    static GameObject[] ActivePlatforms() {
-        return GameObject.FindGameObjectsWithTag("Platform1").Concat(GameObject.FindGameObjectsWithTag("Platform2")).Concat(GameObject.FindGameObjectsWithTag("Platform3")).ToArray();
-    }
-
     /// <summary>
     /// One frame at that phase; the platform that appeared, or null.
     /// </summary>
     static GameObject Frame(PlatformGen generator, int phase) {
-        GameObject[] before = ActivePlatforms();
+        GameObject[] before = Scenes.ActivePlatforms();
         generator.thePlayerController.phaseCounter = phase;
         generator.gameObject.SendMessage("Update");
-        return ActivePlatforms().Except(before).SingleOrDefault();
-    }
-
-    static int ShownChild(GameObject platform) {
-        return Enumerable.Range(0, platform.transform.childCount).Single(i => platform.transform.GetChild(i).gameObject.activeSelf);
+        return Scenes.ActivePlatforms().Except(before).SingleOrDefault();
     }
 
     [Theory]
@@ -47,10 +39,7 @@ public class PlatformGenTests {
             PlayerPrefs.SetInt(key, 1);
         }
         PlatformGen generator = Open();
-        GameObject[] dressing = { generator.bgClassic, generator.bgJungle, generator.bgCandyLand, generator.bgNeon,
-            generator.startingPlatformClassic, generator.startingPlatformJungle, generator.startingPlatformCandyLand, generator.startingPlatformNeon,
-            generator.BGSKY, generator.BGNEON };
-        Assert.Equal(shown, dressing.Where(part => part.activeSelf).Select(part => part.name).ToArray());
+        Assert.Equal(shown, Scenes.Dressing(generator).Where(part => part.activeSelf).Select(part => part.name).ToArray());
     }
 
     [Fact]
@@ -60,7 +49,7 @@ public class PlatformGenTests {
         PlatformGen generator = Open();
         Assert.True(generator.bgJungle.activeSelf);
         Assert.False(generator.bgNeon.activeSelf);
-        Assert.Equal(1, ShownChild(Frame(generator, 0)));
+        Assert.Equal(1, Scenes.ShownChild(Frame(generator, 0)));
     }
 
     [Fact]
@@ -73,11 +62,11 @@ public class PlatformGenTests {
         Assert.Equal("platform 0(Clone)", first.name);
         Assert.Equal(-0.7f, first.transform.position.x);
         Assert.Equal(9f, first.transform.position.y);
-        Assert.Equal(2, ShownChild(first));
+        Assert.Equal(2, Scenes.ShownChild(first));
 
         GameObject second = Frame(generator, 0);
         Assert.Equal(11.2f, second.transform.position.y, 0.0001f);
-        Assert.Equal(2, ShownChild(second));
+        Assert.Equal(2, Scenes.ShownChild(second));
         Assert.Null(Frame(generator, 0));
     }
 
