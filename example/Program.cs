@@ -56,9 +56,6 @@ public static class Program {
             else if (word == "Finished" || word == "Skipped" || word == "Failed") {
                 Advertisement.outcome = (ShowResult)System.Enum.Parse(typeof(ShowResult), word);
             }
-            else if (SetPref(word)) {
-                continue;
-            }
             else {
                 try {
                     screen.gameObject.SendMessage(word);
