@@ -92,7 +92,7 @@ public class CustomizeScreenTests {
     [Theory]
     [InlineData(14, new string[0])]
     [InlineData(15, new[] { "BoughtCheetahVinny" })]
-    [InlineData(45, new[] { "BoughtCheetahVinny", "BoughtSnakeVinny" })]
+    [InlineData(30, new[] { "BoughtCheetahVinny", "BoughtSnakeVinny" })]
     [InlineData(60, new[] { "BoughtCheetahVinny", "BoughtSnakeVinny", "BoughtGiraffeVinny" })]
     public void ABestScoreUnlocksTheScoreSkins(int best, string[] unlocked) {
         PlayerPrefs.SetInt("BestHighestScore", best);
