@@ -40,12 +40,20 @@ public static class Program {
         return true;
     }
 
-    static int Customize(string[] words) {
-        CustomizeManager screen = Scenes.Customize();
+    /// <summary>
+    /// Sets the Key=N words that lead the list; the index of the first other word.
+    /// </summary>
+    static int SetPrefs(string[] words) {
         int next = 0;
         while (next < words.Length && SetPref(words[next])) {
             next++;
         }
+        return next;
+    }
+
+    static int Customize(string[] words) {
+        CustomizeManager screen = Scenes.Customize();
+        int next = SetPrefs(words);
         screen.gameObject.SendMessage("Start");
         screen.gameObject.SendMessage("Update");
         for (; next < words.Length; next++) {
@@ -92,10 +100,7 @@ public static class Program {
 
     static int Game(string[] words) {
         PlatformGen generator = Scenes.Game();
-        int next = 0;
-        while (next < words.Length && SetPref(words[next])) {
-            next++;
-        }
+        int next = SetPrefs(words);
         generator.gameObject.SendMessage("Start");
         System.Console.WriteLine("active:" + string.Concat(Scenes.Dressing(generator).Where(shown => shown.activeSelf).Select(shown => " " + shown.name)));
 
