@@ -179,6 +179,11 @@ public class CustomizeScreenTests {
         screen = Open();
         Assert.True(screen.catUnlocked.activeSelf);
         Assert.False(screen.catLockedCircle.activeSelf);
+
+        PlayerPrefs.SetInt("CoinHolder", 350);
+        Press(screen, "buyRacoon");
+        Assert.True(screen.racoonUnlocked.activeSelf);
+        Assert.False(screen.owlUnlocked.activeSelf);
     }
 
     [Theory]
@@ -201,15 +206,6 @@ public class CustomizeScreenTests {
         Assert.False(screen.NotEnoughMenu.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("CoinHolder"));
         Assert.Equal(1, PlayerPrefs.GetInt(key));
-    }
-
-    [Fact]
-    public void BoughtRacoonShowsInTheRacoonBox() {
-        PlayerPrefs.SetInt("CoinHolder", 400);
-        CustomizeManager screen = Open();
-        Press(screen, "buyRacoon");
-        Assert.True(screen.racoonUnlocked.activeSelf);
-        Assert.False(screen.owlUnlocked.activeSelf);
     }
 
     [Fact]
