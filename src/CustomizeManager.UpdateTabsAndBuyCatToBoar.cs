@@ -656,12 +656,12 @@ public partial class CustomizeManager : MonoBehaviour
 
     /// <summary>
     /// Plays a rewarded ad towards the skin currently chosen with a buyX method. The counter is
-    /// credited in HandleShowResult1.
+    /// credited in HandleVinnyShowResult.
     /// </summary>
     public void buyVinnyWithAds()
     {
         ShowOptions options = new ShowOptions();
-        options.resultCallback = HandleShowResult1;
+        options.resultCallback = HandleVinnyShowResult;
         Advertisement.Show("rewardedVideo", options);
         
     }
@@ -670,7 +670,7 @@ public partial class CustomizeManager : MonoBehaviour
     /// The skin is picked from the buying flags when the ad finishes, not when it starts. If the
     /// selection changes during the ad, the new selection gets the credit.
     /// </summary>
-    void HandleShowResult1(ShowResult result)
+    void HandleVinnyShowResult(ShowResult result)
     {
         // Only finished ads count. Skipped or failed ones do not advance any skin.
         if (result == ShowResult.Finished)
@@ -711,7 +711,7 @@ public partial class CustomizeManager : MonoBehaviour
     {
         watchVideoMenu.SetActive(true);
         watchVidCountText.text = PlayerPrefs.GetInt("PorcupineVideoCount") + "/4";
-        // Clears every other buying flag so that Update and HandleShowResult1 act on this skin
+        // Clears every other buying flag so that Update and HandleVinnyShowResult act on this skin
         // alone.
         buyingPorcupine = true; buyingPig = false; buyingChixypie = false; buyingSeal = false; buyingDuck = false;
         buyingDeerHors = false; buyingBoar = false; buyingBear = false; buyingEagle = false; buyingOctopus = false; buyingSquid = false;
