@@ -184,9 +184,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme1 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme1 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme1 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL1 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme1 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL1.SetActive(false);
+                    neonPlat1Theme1.SetActive(false);
                     plat1Theme1.SetActive(true);
                     caveSpike1Theme1.SetActive(false);
                     candyPlat1Theme1.SetActive(false);
@@ -197,9 +197,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme2 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme2 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme2 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL2 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme2 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL2.SetActive(false);
+                    neonPlat1Theme2.SetActive(false);
                     plat1Theme2.SetActive(false);
                     caveSpike1Theme2.SetActive(true);
                     candyPlat1Theme2.SetActive(false);
@@ -209,9 +209,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme3 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme3 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme3 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL3 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme3 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL3.SetActive(false);
+                    neonPlat1Theme3.SetActive(false);
                     plat1Theme3.SetActive(false);
                     caveSpike1Theme3.SetActive(false);
                     candyPlat1Theme3.SetActive(true);
@@ -221,8 +221,8 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme4 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme4 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme4 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL4 = newPlatform.transform.GetChild(3).gameObject;
-                    NULL4.SetActive(true);
+                    GameObject neonPlat1Theme4 = newPlatform.transform.GetChild(3).gameObject;
+                    neonPlat1Theme4.SetActive(true);
 
                     plat1Theme4.SetActive(false);
                     caveSpike1Theme4.SetActive(false);
@@ -276,9 +276,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme1 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme1 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme1 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL1 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme1 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL1.SetActive(false);
+                    neonPlat1Theme1.SetActive(false);
                     plat1Theme1.SetActive(true);
                     caveSpike1Theme1.SetActive(false);
                     candyPlat1Theme1.SetActive(false);
@@ -288,9 +288,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme2 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme2 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme2 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL2 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme2 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL2.SetActive(false);
+                    neonPlat1Theme2.SetActive(false);
                     plat1Theme2.SetActive(false);
                     caveSpike1Theme2.SetActive(true);
                     candyPlat1Theme2.SetActive(false);
@@ -300,9 +300,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme3 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme3 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme3 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL3 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme3 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL3.SetActive(false);
+                    neonPlat1Theme3.SetActive(false);
                     plat1Theme3.SetActive(false);
                     caveSpike1Theme3.SetActive(false);
                     candyPlat1Theme3.SetActive(true);
@@ -312,9 +312,9 @@ public class PlatformGen : MonoBehaviour {
                     GameObject plat1Theme4 = newPlatform.transform.GetChild(0).gameObject;
                     GameObject caveSpike1Theme4 = newPlatform.transform.GetChild(1).gameObject;
                     GameObject candyPlat1Theme4 = newPlatform.transform.GetChild(2).gameObject;
-                    GameObject NULL4 = newPlatform.transform.GetChild(3).gameObject;
+                    GameObject neonPlat1Theme4 = newPlatform.transform.GetChild(3).gameObject;
 
-                    NULL4.SetActive(true);
+                    neonPlat1Theme4.SetActive(true);
                     plat1Theme4.SetActive(false);
                     caveSpike1Theme4.SetActive(false);
                     candyPlat1Theme4.SetActive(false);
