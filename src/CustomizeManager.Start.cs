@@ -2669,7 +2669,7 @@ public partial class CustomizeManager : MonoBehaviour {
 		else
 		{
 			// No score or video progress is checked or shown for Baby1, Baby2, Starfish or SG.
-			// Their Bought keys are only read in this method, never written.
+			// Their Bought keys are written only by the coin purchases, buyBaby1 to buySGVinny.
 			baby1LockedCircle.SetActive (true);
 			baby1Button.SetActive (true);
 			baby1Value.SetActive (true);
